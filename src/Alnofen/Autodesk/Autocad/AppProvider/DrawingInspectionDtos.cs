@@ -1,0 +1,47 @@
+/*
+ * Plain mutable containers for drawing bounds, entity tallies, validation findings and
+ * spatial-analysis results; with no logic or defaults, every reference-typed property stays null
+ * until assigned.
+ */
+using System.Collections.Generic;
+
+namespace Alnofen.Autodesk.Autocad.AppProvider;
+
+public sealed class BoundsDto
+{
+    /// <summary>
+    /// Coordinates as a bare array; nothing checks its length or that Min lies below Max.
+    /// </summary>
+    public double[] Min { get; set; }
+
+    public double[] Max { get; set; }
+}
+
+public sealed class DrawingSummaryDto
+{
+    public int EntityCount { get; set; }
+
+    public Dictionary<string, int> ByType { get; set; }
+
+    public Dictionary<string, int> ByLayer { get; set; }
+}
+
+public sealed class ValidationDto
+{
+    public double GeometryTolerance { get; set; }
+
+    public DuplicateEntityGroupDto[] DuplicateGroups { get; set; }
+
+    public ZeroLengthEntityDto[] ZeroLengthEntities { get; set; }
+}
+
+public sealed class SpatialAnalysisDto
+{
+    public string Method { get; set; }
+
+    public bool IsExactGeometryInterference { get; set; }
+
+    public bool Skipped { get; set; }
+
+    public SpatialRelationshipDto[] Relationships { get; set; }
+}
