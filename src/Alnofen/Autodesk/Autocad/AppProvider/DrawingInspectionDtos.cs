@@ -45,3 +45,32 @@ public sealed class SpatialAnalysisDto
 
     public SpatialRelationshipDto[] Relationships { get; set; }
 }
+
+public sealed class DuplicateEntityGroupDto
+{
+    public string EntityType { get; set; }
+
+    /// <summary>
+    /// Handles of the entities that repeat one another.
+    /// </summary>
+    public string[] Handles { get; set; }
+}
+
+public sealed class ZeroLengthEntityDto
+{
+    public string Handle { get; set; }
+
+    public string EntityType { get; set; }
+}
+
+public sealed class SpatialRelationshipDto
+{
+    public string FirstHandle { get; set; }
+
+    public string SecondHandle { get; set; }
+
+    /// <summary>
+    /// The relationship found between the two entities, as text.
+    /// </summary>
+    public string Relationship { get; set; }
+}
