@@ -12,4 +12,25 @@ internal sealed class ProgressDialog : Form
     private readonly Label messageLabel;
     private readonly Label detailLabel;
     private readonly ProgressBar progressBar;
+
+    /// <summary>
+    /// 创建对话框及其两个标签和进度条（0 到 100）。
+    /// </summary>
+    public ProgressDialog()
+    {
+        messageLabel = new Label { Dock = DockStyle.Top };
+        detailLabel = new Label { Dock = DockStyle.Top };
+        progressBar = new ProgressBar { Dock = DockStyle.Bottom, Minimum = 0, Maximum = 100 };
+        Controls.AddRange(new Control[] { detailLabel, messageLabel, progressBar });
+    }
+
+    /// <summary>
+    /// 更新消息、详细信息和进度值。
+    /// </summary>
+    public void SetProgress(string message, string detail, int value)
+    {
+        messageLabel.Text = message;
+        detailLabel.Text = detail;
+        progressBar.Value = value;
+    }
 }

@@ -5,4 +5,10 @@ internal class StatusFlags : StatusBase
 {
     public override bool IsSelectable { get; }
     public override bool IsExpandable { get; }
+
+    public StatusFlags(bool isSelectable, bool isExpandable)
+    {
+        IsSelectable = isSelectable;
+        IsExpandable = isExpandable;
+    }
 }
